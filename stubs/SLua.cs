@@ -61,15 +61,7 @@ namespace SLua
 		public static void pushValue(IntPtr l, UnityEngine.Vector2 v) { pushTable(l, "xy", v.x, v.y); }
 		public static void pushValue(IntPtr l, UnityEngine.Vector3 v) { pushTable(l, "xyz", v.x, v.y, v.z); }
 		public static void pushValue(IntPtr l, UnityEngine.Color v) { pushTable(l, "rgba", v.r, v.g, v.b, v.a); }
-
-		public static void pushValue(IntPtr l, string v)
-		{
-			Lua lua = Lua.FromIntPtr(l);
-			if (v == null)
-				lua.PushNil();
-			else
-				lua.PushString(v);
-		}
+		public static void pushValue(IntPtr l, string v) { Lua.FromIntPtr(l).PushString(v); }
 
 		static void pushTable(IntPtr l, string fields, params float[] values)
 		{
