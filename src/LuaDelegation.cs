@@ -73,7 +73,7 @@ namespace SLua
 			UnityEngine.Vector3 ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (UnityEngine.Vector3)ret;
+			return ret;
 		}
 		static internal void Lua_System_Action(LuaFunction ld)
 		{
@@ -218,7 +218,7 @@ namespace SLua
 			System.Int32 ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Int32)ret;
+			return ret;
 		}
 		static internal System.Int32 Lua_System_Func_1_int(LuaFunction ld)
 		{
@@ -228,7 +228,7 @@ namespace SLua
 			System.Int32 ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Int32)ret;
+			return ret;
 		}
 		static internal System.Boolean Lua_System_Predicate_1_int(LuaFunction ld, System.Int32 a1)
 		{
@@ -239,7 +239,7 @@ namespace SLua
 			System.Boolean ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Boolean)ret;
+			return ret;
 		}
 		static internal void Lua_UnityEngine_Application_AdvertisingIdentifierCallback(LuaFunction ld, System.String a1, System.Boolean a2, System.String a3)
 		{
@@ -340,7 +340,7 @@ namespace SLua
 			System.Char ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Char)ret;
+			return ret;
 		}
 		static internal System.Boolean Lua_System_Func_1_bool(LuaFunction ld)
 		{
@@ -350,7 +350,7 @@ namespace SLua
 			System.Boolean ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Boolean)ret;
+			return ret;
 		}
 		static internal System.Single Lua_System_Func_2_UnityEngine_UI_ILayoutElement_float(LuaFunction ld, UnityEngine.UI.ILayoutElement a1)
 		{
@@ -361,7 +361,7 @@ namespace SLua
 			System.Single ret;
 			LuaObject.checkType(l,error+1,out ret);
 			LuaDLL.lua_settop(l, error - 1);
-			return (System.Single)ret;
+			return ret;
 		}
 		static internal void Lua_UnityEngine_EventSystems_ExecuteEvents_EventFunction_1_UnityEngine_EventSystems_IBeginDragHandler(LuaFunction ld, UnityEngine.EventSystems.IBeginDragHandler a1, UnityEngine.EventSystems.BaseEventData a2)
 		{
